@@ -14,7 +14,7 @@ public class GameTests
         Input.horizontal = 1;
         for (int i = 0; i < 10; i++)
             Engine.Frame();
-        Assert.IsTrue(penguin.transform.position.x is > 14.9f and < 15.2f);
+        Assert.AreEqual(15.05, penguin.transform.position.x, 0.15);
         penguin.transform.position = FindObjectOfType<ArrowScript>().transform.position;
         Engine.Frame();
         Assert.IsNull(FindObjectOfType<PenguinScript>());
