@@ -1,4 +1,5 @@
 // Unity engine stand-in.
+global using Mathf = System.MathF;
 using System;
 using System.Linq;
 using System.Reflection;
@@ -25,11 +26,6 @@ public static class Time
 {
     public static float time;
     public const float deltaTime = 0.02f;
-}
-
-public static class Mathf
-{
-    public static float Sin(float f) => MathF.Sin(f);
 }
 
 public static class Input

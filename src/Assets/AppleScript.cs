@@ -20,7 +20,7 @@ public class AppleScript : MonoBehaviour
         float period = 1f;
         float frequency = (1.0f / period);
         // 숫자는 임의로 정한 것이고, time의 경우는 유니티 내 시간을 의미
-        float sway = 0.5f * Mathf.Sin(2.0f * 3.1415926535f * frequency * Time.time);
+        float sway = 0.5f * Mathf.Sin(2.0f * Mathf.PI * frequency * Time.time);
         transform.position += new Vector3(sway * Time.deltaTime, 0f, -1 * speed * Time.deltaTime);
         score_object.GetComponent<Text>().text = "Score:" + FindObjectOfType<Score>().score_num;
     }
